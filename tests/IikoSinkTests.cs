@@ -38,6 +38,8 @@ namespace Plugin.Extension.Tests
         [InlineData(LogEventLevel.Warning, true, "[WARN] m")]
         [InlineData(LogEventLevel.Error, false, "[ERROR] m")]
         [InlineData(LogEventLevel.Error, true, "[ERROR] m\nSystem.Exception: boom")]
+        [InlineData(LogEventLevel.Fatal, false, "[ERROR] m")]
+        [InlineData(LogEventLevel.Fatal, true, "[ERROR] m\nSystem.Exception: boom")]
         public void RoutesByLevel(LogEventLevel level, bool withException, string expected)
         {
             var logger = new LoggerConfiguration().WriteTo.IikoSink().CreateLogger();

@@ -32,15 +32,15 @@ namespace Plugin.Extension.LogEventSinks
         {
             var message = logEvent.RenderMessage(_formatProvider);
 
-            // The exception-bearing Error case must come first; the return keeps the message from
-            // also being written by the plain Error branch below.
-            if (logEvent.Level == LogEventLevel.Error && logEvent.Exception != null)
+            // Error and Fatal go to Log.Error. The exception-bearing case must come first; the return
+            // keeps the message from also being written by the plain Error branch below.
+            if (logEvent.Level >= LogEventLevel.Error && logEvent.Exception != null)
             {
                 PluginContext.Log.Error(message, logEvent.Exception);
                 return;
             }
 
-            if (logEvent.Level == LogEventLevel.Error)
+            if (logEvent.Level >= LogEventLevel.Error)
             {
                 PluginContext.Log.Error(message);
             }
@@ -50,8 +50,8 @@ namespace Plugin.Extension.LogEventSinks
             }
             else
             {
-                // Every level other than Error and Information lands here, including Verbose,
-                // Debug and Fatal. Exceptions attached to these levels are not passed on.
+                // Verbose, Debug and Warning land here. Exceptions attached to these levels are
+                // not passed on.
                 PluginContext.Log.Warn(message);
             }
         }
