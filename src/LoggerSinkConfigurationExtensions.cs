@@ -9,7 +9,7 @@ namespace Plugin.Extension
     public static class LoggerSinkConfigurationExtensions
     {
         /// <summary>
-        /// File Logger.
+        /// Adds an IikoSink to the logger.
         /// </summary>
         /// <param name="loggerConfiguration">SinkConfiguration.</param>
         /// <param name="formatProvider">IFormatProvider.</param>
@@ -19,8 +19,8 @@ namespace Plugin.Extension
             IFormatProvider formatProvider = null)
         {
             // Each call adds a new IikoSink to the pipeline. A null formatProvider is passed
-            // through unchanged, so messages are rendered with Serilog's default formatting for
-            // the current culture.
+            // through unchanged, so messages are rendered with Serilog's default, culture-invariant
+            // formatting.
             return loggerConfiguration.Sink(new IikoSink(formatProvider));
         }
     }
